@@ -36,6 +36,16 @@ namespace Uno.UI.HotDesign.CommunityToolkit.Example
 			var dictionary = new ResourceDictionary { Source = new Uri("ms-appx:///Uno.UI.HotDesign.CommunityToolkit/Sizers/SizerBase.xaml") };
 			Console.WriteLine($"SizerBase.xaml keys: {string.Join(", ", dictionary.Keys)}");
 			Console.WriteLine($"SizerBase.xaml theme dictionaries: {string.Join(", ", dictionary.ThemeDictionaries.Keys)}");
+
+			PrintState("SizerBase with Padding 10, Horizontal", paddedSizer, () => paddedSizer.Orientation = Orientation.Horizontal);
+			PrintState("SizerBase, thumb hidden", sizer, () => sizer.IsThumbVisible = false);
+			PrintState("SizerBase, thumb shown", sizer, () => sizer.IsThumbVisible = true);
+			PrintState("SizerBase, disabled", sizer, () => sizer.IsEnabled = false);
+			PrintState("SizerBase, enabled", sizer, () => sizer.IsEnabled = true);
+			foreach (var pointerEvent in new[] { "PointerEntered", "PointerPressed", "PointerReleased", "PointerExited" })
+			{
+				PrintState($"SizerBase, {pointerEvent}", sizer, () => sizer.RaisePointerEvent(pointerEvent));
+			}
 		}
 
 		private static void Print(string title, SizerBase sizer)
@@ -45,6 +55,14 @@ namespace Uno.UI.HotDesign.CommunityToolkit.Example
 			Console.WriteLine($"{title}: MinWidth {sizer.MinWidth}, Padding {sizer.Padding}, ManipulationMode {sizer.ManipulationMode}");
 			Console.WriteLine($"  PART_Thumb: Width {thumb.Width}, Height {thumb.Height}, RadiusX {thumb.RadiusX}, Margin {thumb.Margin}, Fill {thumb.Fill}");
 			Console.WriteLine($"  RootGrid: Background {rootGrid.Background}");
+		}
+
+		private static void PrintState(string title, SizerBase sizer, Action change)
+		{
+			change();
+			var rootGrid = (Grid)VisualTreeHelper.GetChild(sizer, 0);
+			var thumb = (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0);
+			Console.WriteLine($"{title}: PART_Thumb Width {thumb.Width}, Height {thumb.Height}, Visibility {thumb.Visibility}, Opacity {thumb.Opacity}; RootGrid Background {rootGrid.Background}");
 		}
 
 		private sealed class ExampleBrush : Brush

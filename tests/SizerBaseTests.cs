@@ -47,7 +47,8 @@ namespace Uno.UI.HotDesign.CommunityToolkit.Tests
 		[Fact]
 		public void TemplateSizesTheThumbFromResourcesAndBindsItToTheControl()
 		{
-			var (sizer, rootGrid, thumb) = CreateSizer();
+			var sizer = new SizerBase();
+			var (rootGrid, thumb) = ApplyTemplate(sizer);
 
 			Assert.Equal("RootGrid", rootGrid.Name);
 			Assert.Equal("PART_Thumb", thumb.Name);
@@ -78,12 +79,49 @@ namespace Uno.UI.HotDesign.CommunityToolkit.Tests
 			new ResourceDictionary { Source = new Uri("ms-appx:///Uno.UI.HotDesign.CommunityToolkit/Themes/Generic.xaml") };
 		}
 
-		private static (SizerBase Sizer, Grid RootGrid, Rectangle Thumb) CreateSizer()
+		[Fact]
+		public void PropertiesMoveTheTemplateBetweenTheirStates()
+		{
+			var sizer = new SizerBase { IsThumbVisible = false };
+			var (rootGrid, thumb) = ApplyTemplate(sizer);
+			Assert.Equal(Visibility.Collapsed, thumb.Visibility);
+			sizer.IsThumbVisible = true;
+			Assert.Equal(Visibility.Visible, thumb.Visibility);
+
+			sizer.Orientation = Orientation.Horizontal;
+			Assert.Equal((24d, 4d), (thumb.Width, thumb.Height));
+			sizer.Orientation = Orientation.Vertical;
+			Assert.Equal((4d, 24d), (thumb.Width, thumb.Height));
+
+			sizer.IsEnabled = false;
+			Assert.Equal(0.45, thumb.Opacity);
+			Assert.Same(Theme["ControlAltFillColorDisabledBrush"], rootGrid.Background);
+			sizer.IsEnabled = true;
+			Assert.Equal(1d, thumb.Opacity);
+			Assert.Same(Theme["ControlAltFillColorTransparentBrush"], rootGrid.Background);
+		}
+
+		[Fact]
+		public void PointerMovesTheTemplateBetweenItsStates()
 		{
 			var sizer = new SizerBase();
+			var (rootGrid, _) = ApplyTemplate(sizer);
+
+			sizer.RaisePointerEvent(nameof(UIElement.PointerEntered));
+			Assert.Same(Theme["ControlAltFillColorTertiaryBrush"], rootGrid.Background);
+			sizer.RaisePointerEvent(nameof(UIElement.PointerPressed));
+			Assert.Same(Theme["ControlAltFillColorQuarternaryBrush"], rootGrid.Background);
+			sizer.RaisePointerEvent(nameof(UIElement.PointerReleased));
+			Assert.Same(Theme["ControlAltFillColorTertiaryBrush"], rootGrid.Background);
+			sizer.RaisePointerEvent(nameof(UIElement.PointerExited));
+			Assert.Same(Theme["ControlAltFillColorTransparentBrush"], rootGrid.Background);
+		}
+
+		private static (Grid RootGrid, Rectangle Thumb) ApplyTemplate(SizerBase sizer)
+		{
 			sizer.ApplyTemplate();
 			var rootGrid = (Grid)VisualTreeHelper.GetChild(sizer, 0);
-			return (sizer, rootGrid, (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0));
+			return (rootGrid, (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0));
 		}
 	}
 }

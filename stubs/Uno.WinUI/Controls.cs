@@ -20,6 +20,8 @@ namespace Microsoft.UI.Xaml.Controls
 
 		public static DependencyProperty TemplateProperty { get; } = DependencyProperty.Register("Template", typeof(ControlTemplate), typeof(Control), new PropertyMetadata(null));
 
+		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register("IsEnabled", typeof(bool), typeof(Control), new PropertyMetadata(true, (d, e) => ((Control)d).IsEnabledChanged?.Invoke(d, e)));
+
 		private bool _isDefaultStyleApplied;
 
 		public Thickness Padding
@@ -27,6 +29,14 @@ namespace Microsoft.UI.Xaml.Controls
 			get => (Thickness)GetValue(PaddingProperty);
 			set => SetValue(PaddingProperty, value);
 		}
+
+		public bool IsEnabled
+		{
+			get => (bool)GetValue(IsEnabledProperty);
+			set => SetValue(IsEnabledProperty, value);
+		}
+
+		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
 		protected object DefaultStyleKey { get; set; }
 
@@ -100,5 +110,11 @@ namespace Microsoft.UI.Xaml.Controls
 		public IList<UIElement> Children { get; } = new List<UIElement>();
 
 		public BrushTransition BackgroundTransition { get; set; }
+	}
+
+	public enum Orientation
+	{
+		Vertical,
+		Horizontal,
 	}
 }

@@ -97,6 +97,12 @@ namespace Microsoft.UI.Xaml.Input
 		TranslateX = 1,
 		TranslateY = 2,
 	}
+
+	public class PointerRoutedEventArgs : RoutedEventArgs
+	{
+	}
+
+	public delegate void PointerEventHandler(object sender, PointerRoutedEventArgs e);
 }
 
 namespace Microsoft.UI.Xaml.Automation

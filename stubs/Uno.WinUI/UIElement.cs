@@ -16,10 +16,51 @@ namespace Microsoft.UI.Xaml
 
 		public static DependencyProperty ManipulationModeProperty { get; } = DependencyProperty.Register("ManipulationMode", typeof(ManipulationModes), typeof(UIElement), new PropertyMetadata(default(ManipulationModes)));
 
+		public static DependencyProperty OpacityProperty { get; } = DependencyProperty.Register("Opacity", typeof(double), typeof(UIElement), new PropertyMetadata(1d));
+
+		public static DependencyProperty VisibilityProperty { get; } = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(UIElement), new PropertyMetadata(Visibility.Visible));
+
 		public ManipulationModes ManipulationMode
 		{
 			get => (ManipulationModes)GetValue(ManipulationModeProperty);
 			set => SetValue(ManipulationModeProperty, value);
+		}
+
+		public double Opacity
+		{
+			get => (double)GetValue(OpacityProperty);
+			set => SetValue(OpacityProperty, value);
+		}
+
+		public Visibility Visibility
+		{
+			get => (Visibility)GetValue(VisibilityProperty);
+			set => SetValue(VisibilityProperty, value);
+		}
+
+		public event PointerEventHandler PointerEntered;
+
+		public event PointerEventHandler PointerExited;
+
+		public event PointerEventHandler PointerPressed;
+
+		public event PointerEventHandler PointerReleased;
+
+		/// <summary>
+		/// Stands for the host's pointer input, which the stand-in does not have: raises the pointer event
+		/// of that name (PointerEntered, PointerPressed, PointerReleased or PointerExited) on this element.
+		/// </summary>
+		public void RaisePointerEvent(string eventName)
+		{
+			var handler = eventName switch
+			{
+				nameof(PointerEntered) => PointerEntered,
+				nameof(PointerExited) => PointerExited,
+				nameof(PointerPressed) => PointerPressed,
+				nameof(PointerReleased) => PointerReleased,
+				_ => throw new ArgumentException(eventName, nameof(eventName)),
+			};
+			handler?.Invoke(this, new PointerRoutedEventArgs());
 		}
 	}
 
@@ -112,6 +153,12 @@ namespace Microsoft.UI.Xaml
 	{
 		Stretch,
 		Center,
+	}
+
+	public enum Visibility
+	{
+		Visible,
+		Collapsed,
 	}
 
 	public readonly record struct Thickness(double Left, double Top, double Right, double Bottom)
