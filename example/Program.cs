@@ -37,31 +37,40 @@ namespace Uno.UI.HotDesign.CommunityToolkit.Example
 			Console.WriteLine($"SizerBase.xaml keys: {string.Join(", ", dictionary.Keys)}");
 			Console.WriteLine($"SizerBase.xaml theme dictionaries: {string.Join(", ", dictionary.ThemeDictionaries.Keys)}");
 
-			PrintState("SizerBase with Padding 10, Horizontal", paddedSizer, () => paddedSizer.Orientation = Orientation.Horizontal);
-			PrintState("SizerBase, thumb hidden", sizer, () => sizer.IsThumbVisible = false);
-			PrintState("SizerBase, thumb shown", sizer, () => sizer.IsThumbVisible = true);
-			PrintState("SizerBase, disabled", sizer, () => sizer.IsEnabled = false);
-			PrintState("SizerBase, enabled", sizer, () => sizer.IsEnabled = true);
+			paddedSizer.Orientation = Orientation.Horizontal;
+			PrintState("SizerBase with Padding 10, Horizontal", paddedSizer);
+			sizer.IsThumbVisible = false;
+			PrintState("SizerBase, thumb hidden", sizer);
+			sizer.IsThumbVisible = true;
+			PrintState("SizerBase, thumb shown", sizer);
+			sizer.IsEnabled = false;
+			PrintState("SizerBase, disabled", sizer);
+			sizer.IsEnabled = true;
+			PrintState("SizerBase, enabled", sizer);
 			foreach (var pointerEvent in new[] { "PointerEntered", "PointerPressed", "PointerReleased", "PointerExited" })
 			{
-				PrintState($"SizerBase, {pointerEvent}", sizer, () => sizer.RaisePointerEvent(pointerEvent));
+				sizer.RaisePointerEvent(pointerEvent);
+				PrintState($"SizerBase, {pointerEvent}", sizer);
 			}
+		}
+
+		private static (Grid RootGrid, Rectangle Thumb) GetTemplateParts(SizerBase sizer)
+		{
+			var rootGrid = (Grid)VisualTreeHelper.GetChild(sizer, 0);
+			return (rootGrid, (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0));
 		}
 
 		private static void Print(string title, SizerBase sizer)
 		{
-			var rootGrid = (Grid)VisualTreeHelper.GetChild(sizer, 0);
-			var thumb = (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0);
+			var (rootGrid, thumb) = GetTemplateParts(sizer);
 			Console.WriteLine($"{title}: MinWidth {sizer.MinWidth}, Padding {sizer.Padding}, ManipulationMode {sizer.ManipulationMode}");
 			Console.WriteLine($"  PART_Thumb: Width {thumb.Width}, Height {thumb.Height}, RadiusX {thumb.RadiusX}, Margin {thumb.Margin}, Fill {thumb.Fill}");
 			Console.WriteLine($"  RootGrid: Background {rootGrid.Background}");
 		}
 
-		private static void PrintState(string title, SizerBase sizer, Action change)
+		private static void PrintState(string title, SizerBase sizer)
 		{
-			change();
-			var rootGrid = (Grid)VisualTreeHelper.GetChild(sizer, 0);
-			var thumb = (Rectangle)VisualTreeHelper.GetChild(rootGrid, 0);
+			var (rootGrid, thumb) = GetTemplateParts(sizer);
 			Console.WriteLine($"{title}: PART_Thumb Width {thumb.Width}, Height {thumb.Height}, Visibility {thumb.Visibility}, Opacity {thumb.Opacity}; RootGrid Background {rootGrid.Background}");
 		}
 
