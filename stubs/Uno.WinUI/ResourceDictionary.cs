@@ -25,11 +25,11 @@ namespace Microsoft.UI.Xaml
 				if (!IsParsing)
 				{
 					var source = ResourceResolver.GetResourceDictionaryBySource(value.OriginalString);
-					foreach (var entry in (Dictionary<object, object>)source)
+					foreach (var entry in source)
 					{
 						base[entry.Key] = entry.Value;
 					}
-					foreach (var entry in (Dictionary<object, object>)source.ThemeDictionaries)
+					foreach (var entry in source.ThemeDictionaries)
 					{
 						ThemeDictionaries[entry.Key] = entry.Value;
 					}
